@@ -1,0 +1,41 @@
+namespace DRANELOR {
+
+using System;
+using System.Runtime.InteropServices;
+
+public partial class DateParser : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  internal static HandleRef getCPtr(DateParser obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~DateParser() {
+    Dispose();
+  }
+  
+  /// <summary>
+  /// The result is always wrapped, never null, so a parse failure shows up only through the
+  /// pending-exception check.
+  /// </summary>
+  public static Date parse(string str, string fmt) {
+    Date ret = new Date(BeldeRelAPI20PINVOKE.DateParser_parse(str, fmt), true);
+    if (BeldeRelAPI20PINVOKE.SWIGPendingException.Pending) throw BeldeRelAPI20PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static Date parseISO(string str) {
+    Date ret = new Date(BeldeRelAPI20PINVOKE.DateParser_parseISO(str), true);
+    if (BeldeRelAPI20PINVOKE.SWIGPendingException.Pending) throw BeldeRelAPI20PINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// Both parsers are static, so an instance is not needed to use them.
+  /// </summary>
+  public DateParser() : this(BeldeRelAPI20PINVOKE.new_DateParser(), true) {
+  }
+
+}
+
+}

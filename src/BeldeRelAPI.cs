@@ -13,6 +13,11 @@ namespace DRANELOR {
         /// passes true.
         /// </summary>
         protected bool swigCMemOwn;
+        internal CT_TA_MathSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static HandleRef getCPtr(CT_TA_MathSA obj) {
             // A null wrapper maps to a HandleRef around IntPtr.Zero, so native code receives a
             // null pointer instead of this line throwing. A non-null wrapper returns its stored
@@ -26,6 +31,19 @@ namespace DRANELOR {
         /// </summary>
         ~CT_TA_MathSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CT_TA_MathSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>
@@ -69,6 +87,11 @@ namespace DRANELOR {
         /// </summary>
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
+        internal CT_TA_MomIndSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static HandleRef getCPtr(CT_TA_MomIndSA obj) {
             // As in CT_TA_MathSA, null becomes a zero pointer rather than throwing.
             return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -79,6 +102,19 @@ namespace DRANELOR {
         /// </summary>
         ~CT_TA_MomIndSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CT_TA_MomIndSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>
@@ -294,6 +330,11 @@ namespace DRANELOR {
         /// </summary>
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
+        internal CT_TA_OverlapSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static HandleRef getCPtr(CT_TA_OverlapSA obj) {
             // Null becomes a zero pointer rather than throwing.
             return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -304,6 +345,19 @@ namespace DRANELOR {
         /// </summary>
         ~CT_TA_OverlapSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CT_TA_OverlapSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -15,6 +15,11 @@ public partial class CTFuturesOptionPortfolioSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTFuturesOptionPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero handle instead of throwing. Any range argument below may
   /// therefore be null, and the native entry point then gets a null pointer; what it does with that
@@ -31,6 +36,19 @@ public partial class CTFuturesOptionPortfolioSA : IDisposable {
   /// </summary>
   ~CTFuturesOptionPortfolioSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFuturesOptionPortfolioSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CTBDCEnumsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBDCEnumsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper is passed to native code as IntPtr.Zero.
   /// </summary>
@@ -18,6 +23,19 @@ public partial class CTBDCEnumsSA : IDisposable {
   /// </summary>
   ~CTBDCEnumsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBDCEnumsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

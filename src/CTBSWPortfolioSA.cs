@@ -10,12 +10,30 @@ public partial class CTBSWPortfolioSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTBSWPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTBSWPortfolioSA obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
   ~CTBSWPortfolioSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBSWPortfolioSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -10,6 +10,11 @@ public partial class CTBarrierEngineSA : IDisposable {
   /// </summary>
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBarrierEngineSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a HandleRef holding IntPtr.Zero, so the native side receives a null
   /// pointer instead of a managed NullReferenceException being raised here.
@@ -24,6 +29,19 @@ public partial class CTBarrierEngineSA : IDisposable {
   /// </summary>
   ~CTBarrierEngineSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBarrierEngineSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string AnalyticBarrierEngine(string Key, int Reload) {

@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CTBasketEngineSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBasketEngineSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Null maps to IntPtr.Zero rather than throwing, so native code must cope with a null handle.
   /// </summary>
@@ -18,6 +23,19 @@ public partial class CTBasketEngineSA : IDisposable {
   /// </summary>
   ~CTBasketEngineSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBasketEngineSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string StulzEngine(string Key, int Reload) {

@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CTBondCurvesSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBondCurvesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Null maps to an IntPtr.Zero handle rather than an exception.
   /// </summary>
@@ -15,6 +20,19 @@ public partial class CTBondCurvesSA : IDisposable {
 
   ~CTBondCurvesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBondCurvesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CTBondForwardsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBondForwardsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper is sent as a null native pointer.
   /// </summary>
@@ -18,6 +23,19 @@ public partial class CTBondForwardsSA : IDisposable {
   /// </summary>
   ~CTBondForwardsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBondForwardsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

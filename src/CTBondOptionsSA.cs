@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CTBondOptionsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTBondOptionsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Null maps to IntPtr.Zero, not an exception.
   /// </summary>
@@ -18,6 +23,19 @@ public partial class CTBondOptionsSA : IDisposable {
   /// </summary>
   ~CTBondOptionsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBondOptionsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

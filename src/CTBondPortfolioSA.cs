@@ -19,6 +19,11 @@ public partial class CTBondPortfolioSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTBondPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Maps a null wrapper to a zero pointer, so the interop layer never dereferences null on the
   /// managed side. What the native side does with a zero pointer is up to the callee.
@@ -33,6 +38,19 @@ public partial class CTBondPortfolioSA : IDisposable {
   /// </summary>
   ~CTBondPortfolioSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBondPortfolioSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -17,6 +17,11 @@ public partial class CTBondsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTBondsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer instead of a managed null dereference.
   /// </summary>
@@ -29,6 +34,19 @@ public partial class CTBondsSA : IDisposable {
   /// </summary>
   ~CTBondsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBondsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -15,6 +15,11 @@ public partial class CTBonds_pSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTBonds_pSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero handle rather than throwing, so a null range argument reaches
   /// native code as a null pointer, and native code decides whether that is allowed. A non-null
@@ -31,6 +36,19 @@ public partial class CTBonds_pSA : IDisposable {
   /// </summary>
   ~CTBonds_pSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBonds_pSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string FixedCouponBond_p(string Key, int Reload, CTIEnums.CCYEnum Ccy, int SettleDate, int datedDate, int firstCouponDate, int penultCouponDate, int matDate, string exDivTenor, CTRangeData coupons, CTIEnums.FreqEnum couponFreq, bool exactCoupon, CTIEnums.DayCountEnum cpnDayCount, CTIEnums.DayCountEnum accDayCount, string calKey, CTIEnums.BDCEnum BusDayConv, double redemption, double CleanPrice, string YieldMethod, string FCYieldMethod) {

@@ -11,6 +11,11 @@ public partial class CTBonds_ySA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTBonds_ySA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a HandleRef over IntPtr.Zero. Native code then receives a null pointer,
   /// and the call does not fail here with a NullReferenceException. Callers get whatever the native
@@ -27,6 +32,19 @@ public partial class CTBonds_ySA : IDisposable {
   /// </summary>
   ~CTBonds_ySA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBonds_ySA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

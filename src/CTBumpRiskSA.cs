@@ -15,6 +15,11 @@ public partial class CTBumpRiskSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTBumpRiskSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Gives the marshalling layer the raw pointer. A null wrapper becomes a zero pointer instead of
   /// throwing, so null reaches the native side as a null argument.
@@ -29,6 +34,19 @@ public partial class CTBumpRiskSA : IDisposable {
   /// </summary>
   ~CTBumpRiskSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTBumpRiskSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -6,12 +6,30 @@ namespace DRANELOR {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
 
+        internal CTCDSPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static HandleRef getCPtr(CTCDSPortfolioSA obj) {
             return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
         }
 
         ~CTCDSPortfolioSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCDSPortfolioSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -6,12 +6,30 @@ namespace DRANELOR {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
 
+        internal CTCFPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static HandleRef getCPtr(CTCFPortfolioSA obj) {
             return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
         }
 
         ~CTCFPortfolioSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCFPortfolioSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -13,6 +13,11 @@ namespace DRANELOR {
         /// protected.
         /// </summary>
         protected bool swigCMemOwn;
+        internal CTCalendarsSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper becomes a zero pointer, so null for AddHols, RemoveHols or Dates reaches
         /// the native side as a null pointer rather than failing here. The HandleRef keeps the
@@ -26,6 +31,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTCalendarsSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCalendarsSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         public static string EmptyCalendar(string Key, int Reload) {

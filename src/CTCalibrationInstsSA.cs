@@ -10,6 +10,11 @@ namespace DRANELOR {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
 
+        internal CTCalibrationInstsSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper becomes a zero pointer instead of throwing NullReferenceException, so
         /// native code decides how a missing argument is treated.
@@ -24,6 +29,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTCalibrationInstsSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCalibrationInstsSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -6,6 +6,11 @@ namespace DRANELOR {
         private HandleRef swigCPtr;
         protected bool swigCMemOwn;
 
+        internal CTCalibrationSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper becomes a zero pointer rather than throwing here.
         /// </summary>
@@ -19,6 +24,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTCalibrationSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCalibrationSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -13,6 +13,11 @@ public partial class CTCompLegsSA : IDisposable {
   /// True when this wrapper owns its native instance. The public constructor always passes true.
   /// </summary>
   protected bool swigCMemOwn;
+  internal CTCompLegsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Static so a null wrapper can be passed. The native side then receives a zero pointer, and no
   /// NullReferenceException is raised here.
@@ -27,6 +32,19 @@ public partial class CTCompLegsSA : IDisposable {
   /// </summary>
   ~CTCompLegsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTCompLegsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -9,6 +9,11 @@ public partial class CTCompoundingEnumsSA : IDisposable {
   /// </summary>
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTCompoundingEnumsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTCompoundingEnumsSA obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
@@ -16,6 +21,19 @@ public partial class CTCompoundingEnumsSA : IDisposable {
   ~CTCompoundingEnumsSA() {
     // Finalization goes through Dispose so there is a single release path.
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTCompoundingEnumsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
 /// <summary>

@@ -5,6 +5,11 @@ using System.Runtime.InteropServices;
 public partial class CTCreditDefaultBondsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTCreditDefaultBondsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTCreditDefaultBondsSA obj) {
     // A null wrapper yields a zero pointer and no exception.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -13,6 +18,19 @@ public partial class CTCreditDefaultBondsSA : IDisposable {
   ~CTCreditDefaultBondsSA() {
     // Finalization goes through Dispose so there is a single release path.
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTCreditDefaultBondsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
 /// <summary>

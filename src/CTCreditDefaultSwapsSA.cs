@@ -11,6 +11,11 @@ public partial class CTCreditDefaultSwapsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTCreditDefaultSwapsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle, so native code receives a null pointer instead of this
   /// call throwing.
@@ -24,6 +29,19 @@ public partial class CTCreditDefaultSwapsSA : IDisposable {
   /// </summary>
   ~CTCreditDefaultSwapsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTCreditDefaultSwapsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

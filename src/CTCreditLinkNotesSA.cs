@@ -11,6 +11,11 @@ public partial class CTCreditLinkNotesSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTCreditLinkNotesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle instead of this call throwing.
   /// </summary>
@@ -20,6 +25,19 @@ public partial class CTCreditLinkNotesSA : IDisposable {
 
   ~CTCreditLinkNotesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTCreditLinkNotesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -15,6 +15,11 @@ namespace DRANELOR {
         /// </summary>
         protected bool swigCMemOwn;
 
+        internal CTCurrencyEnumsSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper maps to a HandleRef over IntPtr.Zero. Native calls then receive a null
         /// pointer instead of the managed side throwing when it reads obj.swigCPtr.
@@ -27,6 +32,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTCurrencyEnumsSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTCurrencyEnumsSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -18,6 +18,11 @@ public partial class CTDerivativeMatrixSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTDerivativeMatrixSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero handle, so the native call receives a null pointer instead of
   /// the wrapper throwing NullReferenceException.
@@ -32,6 +37,19 @@ public partial class CTDerivativeMatrixSA : IDisposable {
   /// </summary>
   ~CTDerivativeMatrixSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTDerivativeMatrixSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

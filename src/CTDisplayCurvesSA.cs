@@ -11,6 +11,11 @@ public partial class CTDisplayCurvesSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTDisplayCurvesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer. Native code then receives a null argument; managed code
   /// raises nothing here.
@@ -25,6 +30,19 @@ public partial class CTDisplayCurvesSA : IDisposable {
   /// </summary>
   ~CTDisplayCurvesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTDisplayCurvesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -11,6 +11,11 @@ public partial class CTExerciseSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTExerciseSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero pointer, so native code receives a null object instead of .NET
   /// throwing here.
@@ -24,6 +29,19 @@ public partial class CTExerciseSA : IDisposable {
   /// </summary>
   ~CTExerciseSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTExerciseSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string AmericanExercise(string Key, int Reload, int earliestDate, int latestDate, bool payoffAtExpiry) {

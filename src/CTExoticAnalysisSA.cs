@@ -16,6 +16,11 @@ public partial class CTExoticAnalysisSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTExoticAnalysisSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a null native pointer rather than throwing. A missing range therefore
   /// reaches the engine as a null pointer and is not caught on the managed side.
@@ -30,6 +35,19 @@ public partial class CTExoticAnalysisSA : IDisposable {
   /// </summary>
   ~CTExoticAnalysisSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTExoticAnalysisSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   /// <summary>
   /// Black76 takes FwdPrice in place of a spot underlying and has no carry input. Like every method

@@ -3,6 +3,11 @@ namespace DRANELOR {
     using System.Runtime.InteropServices;
 
     public partial class CTExoticLegsSA : IDisposable {
+        internal CTExoticLegsSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         internal static global::System.Runtime.InteropServices.HandleRef getCPtr(CTExoticLegsSA obj) {
             // A null wrapper maps to a zero native pointer rather than throwing, so null range
             // arguments reach the native side as null pointers. HandleRef keeps the wrapper alive
@@ -16,6 +21,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTExoticLegsSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTExoticLegsSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -16,6 +16,11 @@ public partial class CTExoticOptionsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTExoticOptionsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle. Native code then receives a null pointer instead of the
   /// call failing here with a NullReferenceException.
@@ -30,6 +35,19 @@ public partial class CTExoticOptionsSA : IDisposable {
   /// </summary>
   ~CTExoticOptionsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTExoticOptionsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -11,6 +11,11 @@ public partial class CTFIXAvgFLTLegsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTFIXAvgFLTLegsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero pointer, so native code receives a null pointer instead of this
   /// line throwing.
@@ -25,6 +30,19 @@ public partial class CTFIXAvgFLTLegsSA : IDisposable {
   /// </summary>
   ~CTFIXAvgFLTLegsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFIXAvgFLTLegsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -14,6 +14,11 @@ public partial class CTFIXLegsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTFIXLegsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero pointer, so the native side gets a null instead of .NET throwing
   /// NullReferenceException.
@@ -28,6 +33,19 @@ public partial class CTFIXLegsSA : IDisposable {
   /// </summary>
   ~CTFIXLegsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFIXLegsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   public static string CreateFixedRateLeg(string Key, int Reload, CTIEnums.PAYRECEnum PayRec, int Gearing, CTRangeData Notional, CTRangeData PrincipalPayments, CTIEnums.CCYEnum Ccy, string ScheduleKey, CTIEnums.BDCEnum BusDayConv, CTIEnums.DayCountEnum DayCount, CTRangeData Coupon, bool ExchangePrincipal, string MKTKey) {

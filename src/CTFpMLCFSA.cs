@@ -14,6 +14,11 @@ public partial class CTFpMLCFSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTFpMLCFSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTFpMLCFSA obj) {
     // A null wrapper maps to a zero pointer, so the native side receives a null object and no
     // managed NullReferenceException is raised here. For a live object the stored HandleRef is
@@ -27,6 +32,19 @@ public partial class CTFpMLCFSA : IDisposable {
   /// </summary>
   ~CTFpMLCFSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFpMLCFSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -6,6 +6,11 @@ namespace DRANELOR {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal CTFpMLEQDSA(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// A null wrapper maps to a zero handle, so native code receives a null pointer rather than a
     /// stale one.
@@ -20,6 +25,19 @@ namespace DRANELOR {
     ~CTFpMLEQDSA() {
       Dispose();
     }  
+
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            BeldeRelAPI20PINVOKE.delete_CTFpMLEQDSA(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
 
     /// <summary>
     /// All lookups here are static and keyed only by the document key, so no instance is needed.

@@ -6,6 +6,11 @@ namespace DRANELOR {
     private HandleRef swigCPtr;
     protected bool swigCMemOwn;
 
+    internal CTFpMLFRASA(IntPtr cPtr, bool cMemoryOwn) {
+      swigCMemOwn = cMemoryOwn;
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
     /// <summary>
     /// A null wrapper maps to a zero handle, so native code receives a null pointer.
     /// </summary>
@@ -19,6 +24,19 @@ namespace DRANELOR {
     ~CTFpMLFRASA() {
       Dispose();
     }  
+
+    public virtual void Dispose() {
+      lock(this) {
+        if (swigCPtr.Handle != IntPtr.Zero) {
+          if (swigCMemOwn) {
+            swigCMemOwn = false;
+            BeldeRelAPI20PINVOKE.delete_CTFpMLFRASA(swigCPtr);
+          }
+          swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        GC.SuppressFinalize(this);
+      }
+    }
 
     /// <summary>
     /// Every getter checks for a pending native error straight after the call and before returning.

@@ -16,6 +16,11 @@ public partial class CTFpMLOSSA : IDisposable {
   /// twice.
   /// </summary>
   protected bool swigCMemOwn;
+  internal CTFpMLOSSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTFpMLOSSA obj) {
     // A null wrapper maps to a HandleRef over IntPtr.Zero, so native code receives a null pointer
     // instead of managed code failing with a NullReferenceException. Whether the callee accepts a
@@ -30,6 +35,19 @@ public partial class CTFpMLOSSA : IDisposable {
   /// </summary>
   ~CTFpMLOSSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFpMLOSSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -15,6 +15,11 @@ public partial class CTFpMLSWExtSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTFpMLSWExtSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTFpMLSWExtSA obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
@@ -25,6 +30,19 @@ public partial class CTFpMLSWExtSA : IDisposable {
   /// </summary>
   ~CTFpMLSWExtSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFpMLSWExtSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

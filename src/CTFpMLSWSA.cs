@@ -17,6 +17,11 @@ public partial class CTFpMLSWSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTFpMLSWSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a HandleRef on IntPtr.Zero, so native code receives a null pointer
   /// rather than this method throwing NullReferenceException.
@@ -32,6 +37,19 @@ public partial class CTFpMLSWSA : IDisposable {
   /// </summary>
   ~CTFpMLSWSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFpMLSWSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

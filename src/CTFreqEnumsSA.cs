@@ -14,6 +14,11 @@ public partial class CTFreqEnumsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTFreqEnumsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle, so native code receives a null pointer instead of this
   /// method throwing.
@@ -27,6 +32,19 @@ public partial class CTFreqEnumsSA : IDisposable {
   /// </summary>
   ~CTFreqEnumsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTFreqEnumsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

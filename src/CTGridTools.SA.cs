@@ -4,6 +4,11 @@ namespace DRANELOR {
 public partial class CTGridToolsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTGridToolsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTGridToolsSA obj) {
     // A null wrapper becomes a zero pointer, so a null CTRangeData reaches native code as null
     // rather than failing here.
@@ -12,6 +17,19 @@ public partial class CTGridToolsSA : IDisposable {
 
   ~CTGridToolsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTGridToolsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -4,6 +4,11 @@ namespace DRANELOR {
 public partial class CTGroupedCurvesSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTGroupedCurvesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTGroupedCurvesSA obj) {
     // A null wrapper becomes a zero pointer for the native call.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -11,6 +16,19 @@ public partial class CTGroupedCurvesSA : IDisposable {
 
   ~CTGroupedCurvesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTGroupedCurvesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -4,6 +4,11 @@ namespace DRANELOR {
 public partial class CTIEnums : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CTIEnums(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTIEnums obj) {
     // A null wrapper becomes a zero pointer for the native call.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -11,6 +16,19 @@ public partial class CTIEnums : IDisposable {
 
   ~CTIEnums() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTIEnums(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

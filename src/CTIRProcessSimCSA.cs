@@ -6,6 +6,11 @@ public partial class CTIRProcessSimCSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTIRProcessSimCSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer, so native code sees null rather than managed code
   /// throwing.
@@ -16,6 +21,19 @@ public partial class CTIRProcessSimCSA : IDisposable {
 
    ~CTIRProcessSimCSA()  {
      Dispose();
+   }
+
+   public virtual void Dispose() {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BeldeRelAPI20PINVOKE.delete_CTIRProcessSimCSA(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+       GC.SuppressFinalize(this);
+     }
    }
 
    public static string IRStepMonteCarlo(string Key, int Reload, string stochProcess, string ValueDate, CTIEnums.DayCountEnum dayCounter, CTRangeData MandatoryDates, int MinNoOfSteps, string MCMethod, int Seed) {

@@ -6,6 +6,11 @@ public partial class CTIRProcessSimFSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTIRProcessSimFSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTIRProcessSimFSA obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
@@ -16,6 +21,19 @@ public partial class CTIRProcessSimFSA : IDisposable {
    /// </summary>
    ~CTIRProcessSimFSA()  {
      Dispose();
+   }
+
+   public virtual void Dispose() {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BeldeRelAPI20PINVOKE.delete_CTIRProcessSimFSA(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+       GC.SuppressFinalize(this);
+     }
    }
 
    /// <summary>

@@ -6,12 +6,30 @@ public partial class CTIRRiskSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTIRRiskSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTIRRiskSA obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
    ~CTIRRiskSA()  {
      Dispose();
+   }
+
+   public virtual void Dispose() {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BeldeRelAPI20PINVOKE.delete_CTIRRiskSA(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+       GC.SuppressFinalize(this);
+     }
    }
 
    /// <summary>

@@ -6,6 +6,11 @@ public partial class CTIRTreePricerSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTIRTreePricerSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTIRTreePricerSA obj) {
     // A null wrapper yields a zero pointer with no managed owner.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -13,6 +18,19 @@ public partial class CTIRTreePricerSA : IDisposable {
 
    ~CTIRTreePricerSA()  {
      Dispose();
+   }
+
+   public virtual void Dispose() {
+     lock(this) {
+       if (swigCPtr.Handle != IntPtr.Zero) {
+         if (swigCMemOwn) {
+           swigCMemOwn = false;
+           BeldeRelAPI20PINVOKE.delete_CTIRTreePricerSA(swigCPtr);
+         }
+         swigCPtr = new HandleRef(null, IntPtr.Zero);
+       }
+       GC.SuppressFinalize(this);
+     }
    }
 
    /// <summary>

@@ -26,6 +26,19 @@ public partial class CTLMMCalibrationSA : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTLMMCalibrationSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
   public static CTRangeData CalibrateModelLFM(string ModelKey, string CFInstKey, string OSInstKey, string CalibrationType, string OptimizationObject) {
     CTRangeData ret = new CTRangeData(BeldeRelAPI20PINVOKE.CTLMMCalibrationSA_CalibrateModelLFM(ModelKey, CFInstKey, OSInstKey, CalibrationType, OptimizationObject), true);
     // Native errors are stored as pending rather than thrown through P/Invoke. Rethrowing here

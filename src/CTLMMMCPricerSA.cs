@@ -29,6 +29,19 @@ public partial class CTLMMMCPricerSA : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTLMMMCPricerSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
   /// <summary>
   /// Every object argument except the two tables is a string key resolved only on the native side,
   /// so a wrong key can only be reported through the pending-exception check.

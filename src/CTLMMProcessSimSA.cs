@@ -23,6 +23,19 @@ public partial class CTLMMProcessSimSA : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTLMMProcessSimSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
   /// <summary>
   /// Each call builds a fresh owning table. Nothing is cached here, so every call crosses into
   /// native code again.

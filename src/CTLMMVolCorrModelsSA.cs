@@ -29,6 +29,19 @@ public partial class CTLMMVolCorrModelsSA : IDisposable {
     Dispose();
   }
 
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTLMMVolCorrModelsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
   /// <summary>
   /// Models are exchanged as string keys. LMMProcess, VCKey and abcdCalc below are strings resolved
   /// by native code, so a mistyped key fails only there.

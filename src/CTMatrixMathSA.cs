@@ -11,6 +11,11 @@ public partial class CTMatrixMathSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTMatrixMathSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTMatrixMathSA obj) {
     // A null wrapper becomes a zero pointer, so native code receives a null argument rather than
     // the call failing here.
@@ -23,6 +28,19 @@ public partial class CTMatrixMathSA : IDisposable {
   /// </summary>
   ~CTMatrixMathSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTMatrixMathSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

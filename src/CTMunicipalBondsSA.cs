@@ -14,6 +14,11 @@ public partial class CTMunicipalBondsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTMunicipalBondsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero handle, so native code receives a null pointer instead of the
   /// call failing on the managed side.
@@ -27,6 +32,19 @@ public partial class CTMunicipalBondsSA : IDisposable {
   /// </summary>
   ~CTMunicipalBondsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTMunicipalBondsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
 

@@ -11,6 +11,11 @@ public partial class CTOptionBookToolsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   
+  internal CTOptionBookToolsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle, which native code sees as a null pointer.
   /// </summary>
@@ -23,6 +28,19 @@ public partial class CTOptionBookToolsSA : IDisposable {
   /// </summary>
   ~CTOptionBookToolsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTOptionBookToolsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
 

@@ -15,6 +15,11 @@ namespace DRANELOR {
 		/// </summary>
 		protected bool swigCMemOwn;
 
+		internal CTOptionSolverSA(IntPtr cPtr, bool cMemoryOwn) {
+		 swigCMemOwn = cMemoryOwn;
+		 swigCPtr = new HandleRef(this, cPtr);
+		}
+
 		/// <summary>
 		/// A null wrapper maps to a HandleRef around IntPtr.Zero, so native code receives a null
 		/// pointer instead of this method throwing. Native callees must tolerate a zero pointer.
@@ -29,6 +34,19 @@ namespace DRANELOR {
 		/// </summary>
 		~CTOptionSolverSA() {
 			Dispose();
+		}
+
+		public virtual void Dispose() {
+		 lock(this) {
+		  if (swigCPtr.Handle != IntPtr.Zero) {
+		   if (swigCMemOwn) {
+		    swigCMemOwn = false;
+		    BeldeRelAPI20PINVOKE.delete_CTOptionSolverSA(swigCPtr);
+		   }
+		   swigCPtr = new HandleRef(null, IntPtr.Zero);
+		  }
+		  GC.SuppressFinalize(this);
+		 }
 		}
 		
 		/// <summary>

@@ -14,6 +14,11 @@ public partial class CTOptionStrategySA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTOptionStrategySA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer, so native code receives a null object and no
   /// NullReferenceException is raised here.
@@ -27,6 +32,19 @@ public partial class CTOptionStrategySA : IDisposable {
   /// </summary>
   ~CTOptionStrategySA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTOptionStrategySA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -17,6 +17,11 @@ public partial class CTQryBondsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTQryBondsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle. The native side then receives a null pointer, instead of
   /// this line throwing a NullReferenceException.
@@ -31,6 +36,19 @@ public partial class CTQryBondsSA : IDisposable {
   /// </summary>
   ~CTQryBondsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQryBondsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

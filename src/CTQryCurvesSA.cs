@@ -16,6 +16,11 @@ public partial class CTQryCurvesSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTQryCurvesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Lets other wrappers pass this object into native calls.
   /// </summary>
@@ -31,6 +36,19 @@ public partial class CTQryCurvesSA : IDisposable {
   /// </summary>
   ~CTQryCurvesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQryCurvesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -16,6 +16,11 @@ public partial class CTQryIRRiskSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTQryIRRiskSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero handle, so callers can pass null without a
   /// NullReferenceException. How a zero pointer is treated is up to the native side.
@@ -30,6 +35,19 @@ public partial class CTQryIRRiskSA : IDisposable {
   /// </summary>
   ~CTQryIRRiskSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQryIRRiskSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

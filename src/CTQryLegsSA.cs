@@ -14,6 +14,11 @@ public partial class CTQryLegsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTQryLegsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero handle instead of throwing; the native side decides what a zero
   /// pointer means.
@@ -28,6 +33,19 @@ public partial class CTQryLegsSA : IDisposable {
   /// </summary>
   ~CTQryLegsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQryLegsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

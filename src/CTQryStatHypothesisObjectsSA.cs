@@ -7,6 +7,11 @@ public partial class CTQryStatHypothesisObjectsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTQryStatHypothesisObjectsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer, so native code receives a null object instead of a
   /// NullReferenceException being thrown here.
@@ -20,6 +25,19 @@ public partial class CTQryStatHypothesisObjectsSA : IDisposable {
   /// </summary>
   ~CTQryStatHypothesisObjectsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQryStatHypothesisObjectsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static double CriticalLeftTail(string HypKey, double alpha) {

@@ -10,6 +10,11 @@ public partial class CTQrySwapsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTQrySwapsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTQrySwapsSA obj) {
     // A null wrapper maps to a zero pointer rather than throwing.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -18,6 +23,19 @@ public partial class CTQrySwapsSA : IDisposable {
   ~CTQrySwapsSA() {
     // Finalizer fallback that calls Dispose when the caller never did.
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTQrySwapsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

@@ -14,6 +14,11 @@ public partial class CTRangeData : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTRangeData(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Turns a wrapper into the handle native calls expect. A null wrapper becomes a zero handle
   /// instead of throwing here. Null arguments therefore reach native code, and any error it reports
@@ -30,6 +35,19 @@ public partial class CTRangeData : IDisposable {
   /// </summary>
   ~CTRangeData() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTRangeData(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public CTRangeData() : this(BeldeRelAPI20PINVOKE.new_CTRangeData__SWIG_0(), true) {

@@ -15,6 +15,11 @@ namespace DRANELOR {
         /// </summary>
         protected bool swigCMemOwn;
 
+        internal CTRangeSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper becomes a zero handle instead of throwing NullReferenceException here, so
         /// a null argument reaches native code as a null pointer. What happens next is up to the
@@ -31,6 +36,19 @@ namespace DRANELOR {
         /// </summary>
         ~CTRangeSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CTRangeSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

@@ -14,6 +14,11 @@ public partial class CTStatDistributionsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTStatDistributionsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper is passed to native code as a zero pointer instead of throwing here.
   /// </summary>
@@ -27,6 +32,19 @@ public partial class CTStatDistributionsSA : IDisposable {
   /// </summary>
   ~CTStatDistributionsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTStatDistributionsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

@@ -10,6 +10,11 @@ public partial class CTStatRandomGeneratorsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
   
+  internal CTStatRandomGeneratorsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper becomes a zero pointer rather than a NullReferenceException.
   /// </summary>
@@ -22,6 +27,19 @@ public partial class CTStatRandomGeneratorsSA : IDisposable {
   /// </summary>
   ~CTStatRandomGeneratorsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTStatRandomGeneratorsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

@@ -14,6 +14,11 @@ public partial class CTStatRandomProcessObjectsSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
   
+  internal CTStatRandomProcessObjectsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper is passed to native code as a zero pointer instead of throwing.
   /// </summary>
@@ -26,6 +31,19 @@ public partial class CTStatRandomProcessObjectsSA : IDisposable {
   /// </summary>
   ~CTStatRandomProcessObjectsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTStatRandomProcessObjectsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

@@ -17,6 +17,11 @@ public partial class CTStockOptionPortfolioSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTStockOptionPortfolioSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Converts a wrapper to the handle form the P/Invoke layer takes. Callers must use this rather
   /// than reading swigCPtr directly, so that a null wrapper is handled.
@@ -35,6 +40,19 @@ public partial class CTStockOptionPortfolioSA : IDisposable {
   /// </summary>
   ~CTStockOptionPortfolioSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTStockOptionPortfolioSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

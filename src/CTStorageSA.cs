@@ -15,6 +15,11 @@ public partial class CTStorageSA : IDisposable {
   /// </summary>
   protected bool swigCMemOwn;
 
+  internal CTStorageSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Gives the raw handle for passing to native calls. A null wrapper maps to a zero handle instead
   /// of throwing, so the native side receives a null pointer.
@@ -31,6 +36,19 @@ public partial class CTStorageSA : IDisposable {
   /// </summary>
   ~CTStorageSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTStorageSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   /// <summary>

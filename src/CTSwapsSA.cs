@@ -10,6 +10,11 @@ public partial class CTSwapsSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTSwapsSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CTSwapsSA obj) {
     // A null wrapper becomes a zero native pointer rather than throwing here, so a null argument
     // reaches native code as a null pointer.
@@ -22,6 +27,19 @@ public partial class CTSwapsSA : IDisposable {
   /// </summary>
   ~CTSwapsSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTSwapsSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string SwapFIXFLT(string Key, int Reload, CTIEnums.PAYRECEnum PayRec, double Notional, int startDate, int matDate, CTIEnums.DayCountEnum FLTDayCount, string IndexKey, double SMPFWDRho, double spread, CTIEnums.FreqEnum couponFreq, CTIEnums.BDCEnum BusDayConv, CTIEnums.DayCountEnum FIXDayCount, string calKey, double Coupon, string MKTKey) {

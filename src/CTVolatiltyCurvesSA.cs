@@ -7,6 +7,11 @@ public partial class CTVolatiltyCurvesSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
 
+  internal CTVolatiltyCurvesSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a HandleRef over IntPtr.Zero, so native calls receive a null pointer
   /// rather than a NullReferenceException being thrown on the managed side.
@@ -21,6 +26,19 @@ public partial class CTVolatiltyCurvesSA : IDisposable {
   /// </summary>
   ~CTVolatiltyCurvesSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CTVolatiltyCurvesSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
 
   public static string FlatVolFXCorr(string Key, int Reload, string ValueDate, double FXCorr, CTIEnums.DayCountEnum DayCount, string Cal, CTIEnums.BDCEnum BusDayConv) {

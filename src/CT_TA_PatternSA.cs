@@ -14,6 +14,11 @@ namespace DRANELOR {
         /// true.
         /// </summary>
         protected bool swigCMemOwn;
+        internal CT_TA_PatternSA(IntPtr cPtr, bool cMemoryOwn) {
+            swigCMemOwn = cMemoryOwn;
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+
         /// <summary>
         /// A null wrapper maps to a HandleRef over IntPtr.Zero, so native code receives a null
         /// pointer instead of this helper throwing NullReferenceException.
@@ -26,6 +31,19 @@ namespace DRANELOR {
         /// </summary>
         ~CT_TA_PatternSA() {
             Dispose();
+        }
+
+        public virtual void Dispose() {
+            lock(this) {
+                if (swigCPtr.Handle != IntPtr.Zero) {
+                    if (swigCMemOwn) {
+                        swigCMemOwn = false;
+                        BeldeRelAPI20PINVOKE.delete_CT_TA_PatternSA(swigCPtr);
+                    }
+                    swigCPtr = new HandleRef(null, IntPtr.Zero);
+                }
+                GC.SuppressFinalize(this);
+            }
         }
 
         /// <summary>

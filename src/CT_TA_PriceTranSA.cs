@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CT_TA_PriceTranSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CT_TA_PriceTranSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// A null wrapper maps to a zero native pointer, so null can be passed straight on to the native
   /// layer.
@@ -16,6 +21,19 @@ public partial class CT_TA_PriceTranSA : IDisposable {
 
   ~CT_TA_PriceTranSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CT_TA_PriceTranSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   /// <summary>

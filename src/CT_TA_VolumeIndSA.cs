@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class CT_TA_VolumeIndSA : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal CT_TA_VolumeIndSA(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   internal static HandleRef getCPtr(CT_TA_VolumeIndSA obj) {
     // A null wrapper maps to a zero native pointer.
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
@@ -13,6 +18,19 @@ public partial class CT_TA_VolumeIndSA : IDisposable {
 
   ~CT_TA_VolumeIndSA() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_CT_TA_VolumeIndSA(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   public static CTRangeData TA_AD(string Key, bool withHeaders, bool withDates, bool withData, string HighField, string LowField, string CloseField, string VolField) {

@@ -6,6 +6,11 @@ using System.Runtime.InteropServices;
 public partial class Date : IDisposable {
   private HandleRef swigCPtr;
   protected bool swigCMemOwn;
+  internal Date(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
   /// <summary>
   /// Static helpers such as endOfMonth pass arguments through this, so a null Date reaches native
   /// code as a zero pointer.
@@ -16,6 +21,19 @@ public partial class Date : IDisposable {
 
   ~Date() {
     Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          BeldeRelAPI20PINVOKE.delete_Date(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
   }
   
   public Date() : this(BeldeRelAPI20PINVOKE.new_Date__SWIG_0(), true) {

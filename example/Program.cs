@@ -1,0 +1,30 @@
+using System;
+using DRANELOR;
+
+class Program {
+  static void Main() {
+    // Job 2: native vectors.
+    var prices = new DoubleVector(new double[] { 101.5, 99.25, 100.75 });
+    prices.Insert(1, 100.0);
+    Console.Write("DoubleVector:");
+    foreach (double price in prices) Console.Write(" " + price);
+    Console.WriteLine();
+    var names = new StringVector(new[] { "EUR", "USD" });
+    names.Add("GBP");
+    Console.WriteLine("StringVector: " + names[0] + ", " + names[1] + ", " + names[2] + " (" + names.Count + ")");
+
+    // Job 3: dates.
+    var date = new Date("2010-02-05");
+    Console.WriteLine("Date 2010-02-05: serial " + date.serialNumber() + ", " + date.weekday()
+        + ", month end " + Date.endOfMonth(date).dayOfMonth());
+    Date later = Date.advance(date, new Period(3, TimeUnit.Months));
+    Console.WriteLine("Plus 3 months: " + later.year() + "-" + (int)later.month() + "-" + later.dayOfMonth());
+
+    // An engine error is thrown by the wrapper.
+    try {
+      Console.WriteLine(prices[10]);
+    } catch (ArgumentOutOfRangeException e) {
+      Console.WriteLine("Engine error: " + e.Message);
+    }
+  }
+}

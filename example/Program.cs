@@ -3,6 +3,17 @@ using DRANELOR;
 
 class Program {
   static void Main() {
+    // Job 1: a data table from its text form.
+    var table = new CTRangeData();
+    table.RangeFromStr("{\"EUR\",1.25;\"USD\",\"1.10\"}");
+    table.SetValue(0, 0, "GBP");
+    Console.WriteLine("Table: " + table.GetStr(0, 0) + " " + table.GetDouble(0, 1)
+        + ", text converted: " + table.ConvertToDoubleValue(1, 1) + ", as text: " + table.ToMatrixString());
+    Console.Write("Column 0:");
+    StringVector column = table.AsStringColVector(0);
+    for (int i = 0; i < column.Count; i++) Console.Write(" " + column[i]);
+    Console.WriteLine();
+
     // Job 2: native vectors.
     var prices = new DoubleVector(new double[] { 101.5, 99.25, 100.75 });
     prices.Insert(1, 100.0);

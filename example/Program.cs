@@ -31,6 +31,10 @@ class Program {
     Date later = Date.advance(date, new Period(3, TimeUnit.Months));
     Console.WriteLine("Plus 3 months: " + later.year() + "-" + (int)later.month() + "-" + later.dayOfMonth());
 
+    // Job 4: enumeration names.
+    Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
+        + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
+
     // An engine error is thrown by the wrapper.
     try {
       Console.WriteLine(prices[10]);

@@ -15,10 +15,10 @@ class Program {
     Console.WriteLine();
 
     // Job 2: native vectors.
-    var prices = new DoubleVector(new double[] { 101.5, 99.25, 100.75 });
-    prices.Insert(1, 100.0);
+    var vector = new DoubleVector(new double[] { 101.5, 99.25, 100.75 });
+    vector.Insert(1, 100.0);
     Console.Write("DoubleVector:");
-    foreach (double price in prices) Console.Write(" " + price);
+    foreach (double price in vector) Console.Write(" " + price);
     Console.WriteLine();
     var names = new StringVector(new[] { "EUR", "USD" });
     names.Add("GBP");
@@ -35,9 +35,27 @@ class Program {
     Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
         + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
 
+    // Jobs 7 to 19 run through the plain stand-in: the answers echo the inputs, not analytics.
+    var coupons = new CTRangeData(0.045);
+    string bond = CTBondsSA.FixedCouponBond("ASSIGN", 1, CTIEnums.CCYEnum.CCY_EUR, 2, 40214, 40579, 43870, 44235,
+        "0D", coupons, CTIEnums.FreqEnum.Freq_annual, true, CTIEnums.DayCountEnum.DayCount_actact_bond,
+        CTIEnums.DayCountEnum.DayCount_actact_bond, "TARGET", CTIEnums.BDCEnum.BDC_following, 100, "", "", "");
+    Console.WriteLine("Bond " + bond + ": " + CTQryBondsSA.BondSummary(bond).ToMatrixString());
+    var headers = new CTRangeData();
+    headers.RangeFromStr("{\"Date\",\"Close\"}");
+    var prices = new CTRangeData();
+    prices.RangeFromStr("{40214,101.5;40215,102.25}");
+    string history = CTTechAnalysisSA.MakeHistoricalDB("HISTORY", 1, headers, prices);
+    Console.WriteLine("TA_MAX on " + history + ": " + CT_TA_MathSA.TA_MAX(history, true, true, true, "Close", 2).ToMatrixString());
+    try {
+      CTQryBondsSA.BondSummary("NO SUCH BOND");
+    } catch (ApplicationException e) {
+      Console.WriteLine("Engine error: " + e.Message);
+    }
+
     // An engine error is thrown by the wrapper.
     try {
-      Console.WriteLine(prices[10]);
+      Console.WriteLine(vector[10]);
     } catch (ArgumentOutOfRangeException e) {
       Console.WriteLine("Engine error: " + e.Message);
     }

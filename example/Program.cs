@@ -35,6 +35,12 @@ class Program {
     Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
         + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
 
+    // Job 5: range and matrix tools.
+    CTRangeData left = CTRangeSA.RangeFromStr("{1,2;3,4}");
+    CTRangeData right = CTRangeSA.RangeFromStr("{0,1;1,0}");
+    CTRangeData product = CTMatrixMathSA.MatrixMultiplication(left, right);
+    Console.WriteLine("Product: " + CTRangeSA.Range2Str(product) + ", transposed: " + CTRangeSA.Range2Str(CTRangeSA.RangeTranspose(product)));
+
     // Jobs 7 to 19 run through the plain stand-in: the answers echo the inputs, not analytics.
     var coupons = new CTRangeData(0.045);
     string bond = CTBondsSA.FixedCouponBond("ASSIGN", 1, CTIEnums.CCYEnum.CCY_EUR, 2, 40214, 40579, 43870, 44235,

@@ -35,6 +35,16 @@ class Program {
     Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
         + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
 
+    // Job 6: calendars, schedules and day counts.
+    int friday = date.serialNumber();
+    string calendar = CTCalendarsSA.CALTARGET("TARGET+", 1, new CTRangeData(friday + 3), null);
+    int next = CTCalendarsSA.AdvanceDateByTenor(calendar, CTIEnums.BDCEnum.BDC_following, friday, "1D");
+    Console.WriteLine("1D after " + friday + " with Monday a holiday: " + next + " (" + new Date(next).weekday() + ")");
+    string schedule = CTCalendarsSA.MakeSchedule("SCHEDULE", 1, calendar, friday, friday + 365,
+        CTIEnums.FreqEnum.Freq_semiannual, CTIEnums.BDCEnum.BDC_modifiedfollowing, 0, false, false);
+    Console.WriteLine("Schedule: " + CTCalendarsSA.DisplaySchedule(schedule).ToMatrixString()
+        + ", year fraction act/360 over it: " + CTCalendarsSA.YearFraction(CTIEnums.DayCountEnum.DayCount_actual360, friday, friday + 365, 0, 0));
+
     // Job 5: range and matrix tools.
     CTRangeData left = CTRangeSA.RangeFromStr("{1,2;3,4}");
     CTRangeData right = CTRangeSA.RangeFromStr("{0,1;1,0}");

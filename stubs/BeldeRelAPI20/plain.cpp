@@ -2,17 +2,13 @@
 // builder is given is kept under its key; a query answers from the stored cells and its own
 // arguments. These answers are not analytics.
 #include "plain.hpp"
-#include <map>
-#include <mutex>
-#include <stdexcept>
+#include "store.hpp"
 
 namespace standin {
 namespace plain {
 
 namespace {
-std::mutex lock;
-std::map<std::string, std::vector<Cell>> store;
-std::map<std::string, int> assigned;
+Store<std::vector<Cell>> store;
 
 std::vector<Cell> flatten(std::initializer_list<Arg> args) {
     std::vector<Cell> out;
@@ -27,29 +23,15 @@ double sum(const std::vector<Cell>& cells) {
 }
 }  // namespace
 
-std::string build(const char* function, const char* keyText, int reload, std::initializer_list<Arg> args) {
-    std::string key = in(keyText);
-    if (key.empty()) return "ERROR: the key is empty";
-    std::lock_guard<std::mutex> guard(lock);
-    if (key == "ASSIGN") {
-        std::string name = function;
-        name = name.substr(name.find("SA_") + 3);
-        key = name + "_" + std::to_string(++assigned[name]);
-    } else if (reload == 0 && store.count(key)) {
-        return key;
-    }
-    store[key] = flatten(args);
-    return key;
+std::string build(const char* function, const char* key, int reload, std::initializer_list<Arg> args) {
+    std::vector<Cell> cells = flatten(args);
+    return store.put(function, key, reload, [&] { return cells; });
 }
 
 std::vector<Cell> echo(const char* first, bool mustExist, std::initializer_list<Arg> args) {
     std::vector<Cell> out;
-    if (first) {
-        std::lock_guard<std::mutex> guard(lock);
-        auto it = store.find(first);
-        if (it != store.end()) out = it->second;
-        else if (mustExist) throw std::runtime_error(std::string("nothing is stored under the key '") + first + "'");
-    }
+    if (mustExist) out = store.get(in(first), "object");
+    else if (first) out = store.find(first).value_or(std::vector<Cell>());
     std::vector<Cell> own = flatten(args);
     out.insert(out.end(), own.begin(), own.end());
     return out;

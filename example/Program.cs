@@ -35,6 +35,12 @@ class Program {
     Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
         + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
 
+    // Job 5: range and matrix tools.
+    CTRangeData left = CTRangeSA.RangeFromStr("{1,2;3,4}");
+    CTRangeData right = CTRangeSA.RangeFromStr("{0,1;1,0}");
+    CTRangeData product = CTMatrixMathSA.MatrixMultiplication(left, right);
+    Console.WriteLine("Product: " + CTRangeSA.Range2Str(product) + ", transposed: " + CTRangeSA.Range2Str(CTRangeSA.RangeTranspose(product)));
+
     // Job 6: calendars, schedules and day counts.
     int friday = date.serialNumber();
     string calendar = CTCalendarsSA.CALTARGET("TARGET+", 1, new CTRangeData(friday + 3), null);
@@ -44,12 +50,6 @@ class Program {
         CTIEnums.FreqEnum.Freq_semiannual, CTIEnums.BDCEnum.BDC_modifiedfollowing, 0, false, false);
     Console.WriteLine("Schedule: " + CTCalendarsSA.DisplaySchedule(schedule).ToMatrixString()
         + ", year fraction act/360 over it: " + CTCalendarsSA.YearFraction(CTIEnums.DayCountEnum.DayCount_actual360, friday, friday + 365, 0, 0));
-
-    // Job 5: range and matrix tools.
-    CTRangeData left = CTRangeSA.RangeFromStr("{1,2;3,4}");
-    CTRangeData right = CTRangeSA.RangeFromStr("{0,1;1,0}");
-    CTRangeData product = CTMatrixMathSA.MatrixMultiplication(left, right);
-    Console.WriteLine("Product: " + CTRangeSA.Range2Str(product) + ", transposed: " + CTRangeSA.Range2Str(CTRangeSA.RangeTranspose(product)));
 
     // Jobs 7 to 19 run through the plain stand-in: the answers echo the inputs, not analytics.
     var coupons = new CTRangeData(0.045);

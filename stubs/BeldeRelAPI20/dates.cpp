@@ -10,10 +10,7 @@ using namespace standin;
 using QuantLib::Date;
 
 namespace {
-const Date& date(void* p) {
-    if (!p) throw std::invalid_argument("null Date");
-    return *static_cast<Date*>(p);
-}
+const Date& date(void* p) { return object<Date>(p, "Date"); }
 void* owned(const Date& d) { return new Date(d); }
 }  // namespace
 
@@ -55,10 +52,7 @@ EXPORT void* CSharp_Date_advance__SWIG_0(void* p, int n, int units) {
     return guard([&] { return owned(date(p) + QuantLib::Period(n, QuantLib::TimeUnit(units))); });
 }
 EXPORT void* CSharp_Date_advance__SWIG_1(void* p, void* period) {
-    return guard([&] {
-        if (!period) throw std::invalid_argument("null Period");
-        return owned(date(p) + *static_cast<QuantLib::Period*>(period));
-    });
+    return guard([&] { return owned(date(p) + object<QuantLib::Period>(period, "Period")); });
 }
 EXPORT void* CSharp_Date_nextWeekday(void* p, int w) {
     return guard([&] { return owned(Date::nextWeekday(date(p), QuantLib::Weekday(w))); });

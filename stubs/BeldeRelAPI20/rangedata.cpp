@@ -27,9 +27,8 @@ template <class T> Cell toCell(const T& x) { return Cell::of(double(x)); }
 template <> Cell toCell(const std::string& x) { return Cell::of(x); }
 Cell toCell(bool x) { return Cell::of(x); }
 template <class V> std::vector<Cell> cellsOf(void* p) {
-    if (!p) throw std::runtime_error("null vector");
     std::vector<Cell> out;
-    for (const auto& x : *static_cast<V*>(p)) out.push_back(toCell(typename V::value_type(x)));
+    for (const auto& x : object<V>(p, "vector")) out.push_back(toCell(typename V::value_type(x)));
     return out;
 }
 

@@ -35,6 +35,13 @@ auto guard(F f) -> decltype(f()) {
     if constexpr (!std::is_void_v<R>) return R();
 }
 
+// The object behind a handle; a null handle raises the engine's error naming what was expected.
+template <class T>
+T& object(void* handle, const char* what) {
+    if (!handle) throw std::invalid_argument(std::string("null ") + what);
+    return *static_cast<T*>(handle);
+}
+
 // A zero-based index checked against a size.
 inline std::size_t checkIndex(int index, std::size_t size, const char* param = "index") {
     if (index < 0 || static_cast<std::size_t>(index) >= size) throw std::out_of_range(param);

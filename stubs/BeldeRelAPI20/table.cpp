@@ -187,8 +187,7 @@ Table Table::parse(const std::string& input) {
 }
 
 Table& table(void* handle) {
-    if (!handle) throw std::runtime_error("null range");
-    return *static_cast<Table*>(handle);
+    return object<Table>(handle, "range");
 }
 
 void* owned(const Table& t) { return new Table(t); }

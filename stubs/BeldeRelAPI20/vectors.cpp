@@ -8,10 +8,7 @@ using namespace standin;
 
 namespace {
 template <class V>
-V& self(void* p) {
-    if (!p) throw std::invalid_argument("null vector");
-    return *static_cast<V*>(p);
-}
+V& self(void* p) { return object<V>(p, "vector"); }
 // SWIG's check of a sub-range [index, index + count) of v.
 template <class V>
 void checkRange(const V& v, int index, int count) {

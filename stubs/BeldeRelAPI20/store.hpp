@@ -19,7 +19,7 @@ class Store {
     std::string put(const char* function, const char* keyText, int reload, const std::function<V()>& make) {
         std::string key = in(keyText);
         if (key.empty()) return "ERROR: the key is empty";
-        std::lock_guard<std::mutex> guard(lock_);
+        std::lock_guard<std::recursive_mutex> guard(lock_);
         if (key == "ASSIGN") {
             std::string name = function;
             name = name.substr(name.find("SA_") + 3);
@@ -37,14 +37,14 @@ class Store {
         return *v;
     }
     std::optional<V> find(const std::string& key) {
-        std::lock_guard<std::mutex> guard(lock_);
+        std::lock_guard<std::recursive_mutex> guard(lock_);
         auto it = items_.find(key);
         if (it == items_.end()) return std::nullopt;
         return it->second;
     }
 
   private:
-    std::mutex lock_;
+    std::recursive_mutex lock_;  // a builder may read the store it writes to
     std::map<std::string, V> items_;
     std::map<std::string, int> assigned_;
 };

@@ -21,6 +21,16 @@ public class CalendarTests {
   }
 
   [Fact]
+  public void MergedCalendarCarriesTheHolidaysOfEachOfItsCalendars() {
+    // Monday 2026-12-14 is added to TARGET only; Thursday 2026-11-26 is a US holiday only.
+    string us = CTCalendarsSA.CALUSSettlement("US6", 1, null, null);
+    string target = CTCalendarsSA.CALTARGET("T6", 1, new CTRangeData(46370), null);
+    Assert.Equal("BOTH6", CTCalendarsSA.MergeCalendars("BOTH6", 1, us, target, ""));
+    Assert.Equal(46371, CTCalendarsSA.AdvanceDateByTenor("BOTH6", CTIEnums.BDCEnum.BDC_following, 46367, "1D"));
+    Assert.Equal(46353, CTCalendarsSA.AdvanceDateByTenor("BOTH6", CTIEnums.BDCEnum.BDC_following, 46351, "1D"));
+  }
+
+  [Fact]
   public void UnknownCalendarKeyIsThrownByThePendingCheck() {
     Assert.Throws<ApplicationException>(() =>
         CTCalendarsSA.AdvanceDateByTenor("NO SUCH CALENDAR", CTIEnums.BDCEnum.BDC_following, 40214, "1M"));

@@ -147,7 +147,7 @@ IndexTerms indexTerms(const char* indexKey) {
 #define CAL(NAME, CALENDAR)                                                                        \
     EXPORT char* CSharp_CTCalendarsSA_##NAME(char* key, int reload, void* add, void* remove) {     \
         return guard([&] {                                                                         \
-            return str(calendars.put(#NAME, key, reload, [&] { return KeyedCalendar(CALENDAR, add, remove); })); \
+            return str(calendars.put("CTCalendarsSA_" #NAME, key, reload, [&] { return KeyedCalendar(CALENDAR, add, remove); })); \
         });                                                                                        \
     }
 

@@ -13,6 +13,8 @@
 using namespace standin;
 using namespace QuantLib;
 
+EXPORT char* CSharp_CTIEnums_FreqEnumToString(int code);  // enums.cpp: the FreqEnum names
+
 namespace {
 Store<Calendar> calendars;
 Store<Schedule> schedules;
@@ -65,9 +67,6 @@ const Period frequencies[] = {Period(3, Months), Period(6, Months), Period(1, Ye
                               Period(2, Months), Period(2, Weeks), Period(1, Weeks), Period(1, Days),
                               Period(6, Weeks), Period(5, Weeks), Period(4, Weeks), Period(3, Weeks),
                               Period(4, Months), Period(52, Weeks), Period(26, Weeks), Period(13, Weeks)};
-const char* frequencyNames[] = {"quarterly", "semiannual", "annual", "monthly", "bimonthly", "biweekly",
-                                "weekly", "daily", "everysixthweek", "everyfifthweek", "everyforthweek",
-                                "everythirdweek", "everyfourthmonth", "every52weeks", "every26weeks", "every13weeks"};
 const int frequencyCount = sizeof frequencies / sizeof frequencies[0];
 
 Period tenorOf(int freq) {
@@ -274,7 +273,7 @@ EXPORT char* CSharp_CTCalendarsSA_GetFreqFromTenor(char* tenor) {
     return guard([&] {
         Period p = PeriodParser::parse(in(tenor));
         for (int i = 0; i < frequencyCount; ++i)
-            if (frequencies[i] == p) return str(frequencyNames[i]);
+            if (frequencies[i] == p) return CSharp_CTIEnums_FreqEnumToString(i);
         throw std::runtime_error("no frequency has the tenor " + in(tenor));
     });
 }

@@ -64,15 +64,15 @@ double mean(const std::vector<double>& v) { return sum(v) / v.size(); }
 double max(const std::vector<double>& v) { return *std::max_element(v.begin(), v.end()); }
 double min(const std::vector<double>& v) { return *std::min_element(v.begin(), v.end()); }
 
-// The cell at (r, c) of the result is the cell at source(r, c) of t.
-Table arrange(const Table& t, int rows, int cols, const std::function<const Cell&(int, int)>& source) {
+// A rows x cols table whose cell at (r, c) is the cell that source(r, c) gives.
+Table arrange(int rows, int cols, const std::function<const Cell&(int, int)>& source) {
     Table out(rows, cols);
     for (int r = 0; r < rows; ++r)
         for (int c = 0; c < cols; ++c) out.at(r, c) = source(r, c);
     return out;
 }
 Table transpose(const Table& t) {
-    return arrange(t, t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(c, r); });
+    return arrange(t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(c, r); });
 }
 Table stack(const Table& top, const Table& bottom) {
     if (top.cells.empty()) return bottom;
@@ -194,11 +194,11 @@ RANGE_TO(int, CTRangeSA_RangeNumOfRows, t.rows)
 RANGE_TO_RANGE(CTRangeSA_MatrixCeil, map(t, [](double x) { return std::ceil(x); }))
 RANGE_TO_RANGE(CTRangeSA_MatrixFloor, map(t, [](double x) { return std::floor(x); }))
 // Rotations turn clockwise.
-RANGE_TO_RANGE(CTRangeSA_RangeRotate90, arrange(t, t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - c, r); }))
-RANGE_TO_RANGE(CTRangeSA_RangeRotate180, arrange(t, t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - r, t.cols - 1 - c); }))
-RANGE_TO_RANGE(CTRangeSA_RangeRotate270, arrange(t, t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(c, t.cols - 1 - r); }))
-RANGE_TO_RANGE(CTRangeSA_RangeFlipNS, arrange(t, t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - r, c); }))
-RANGE_TO_RANGE(CTRangeSA_RangeFlipWE, arrange(t, t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(r, t.cols - 1 - c); }))
+RANGE_TO_RANGE(CTRangeSA_RangeRotate90, arrange(t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - c, r); }))
+RANGE_TO_RANGE(CTRangeSA_RangeRotate180, arrange(t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - r, t.cols - 1 - c); }))
+RANGE_TO_RANGE(CTRangeSA_RangeRotate270, arrange(t.cols, t.rows, [&](int r, int c) -> const Cell& { return t.at(c, t.cols - 1 - r); }))
+RANGE_TO_RANGE(CTRangeSA_RangeFlipNS, arrange(t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(t.rows - 1 - r, c); }))
+RANGE_TO_RANGE(CTRangeSA_RangeFlipWE, arrange(t.rows, t.cols, [&](int r, int c) -> const Cell& { return t.at(r, t.cols - 1 - c); }))
 
 EXPORT void* CSharp_CTRangeSA_SelectCol(void* p, int col) { return guard([&] { return owned(Table(table(p).column(col), false)); }); }
 EXPORT void* CSharp_CTRangeSA_SelectRow(void* p, int row) { return guard([&] { return owned(Table(table(p).row(row), true)); }); }
@@ -206,21 +206,21 @@ EXPORT void* CSharp_CTRangeSA_SelectCols(void* p, void* q) {
     return guard([&] {
         const Table& t = table(p);
         std::vector<int> cols = indexes(table(q));
-        return owned(arrange(t, t.rows, cols.size(), [&](int r, int c) -> const Cell& { return t.at(r, cols[c]); }));
+        return owned(arrange(t.rows, cols.size(), [&](int r, int c) -> const Cell& { return t.at(r, cols[c]); }));
     });
 }
 EXPORT void* CSharp_CTRangeSA_SelectRows(void* p, void* q) {
     return guard([&] {
         const Table& t = table(p);
         std::vector<int> rows = indexes(table(q));
-        return owned(arrange(t, rows.size(), t.cols, [&](int r, int c) -> const Cell& { return t.at(rows[r], c); }));
+        return owned(arrange(rows.size(), t.cols, [&](int r, int c) -> const Cell& { return t.at(rows[r], c); }));
     });
 }
 EXPORT void* CSharp_CTRangeSA_SelectSubRange(void* p, int r0, int r1, int c0, int c1) {
     return guard([&] {
         const Table& t = table(p);
         if (r1 < r0 || c1 < c0) fail("the sub-range ends before it starts");
-        return owned(arrange(t, r1 - r0 + 1, c1 - c0 + 1, [&](int r, int c) -> const Cell& { return t.at(r0 + r, c0 + c); }));
+        return owned(arrange(r1 - r0 + 1, c1 - c0 + 1, [&](int r, int c) -> const Cell& { return t.at(r0 + r, c0 + c); }));
     });
 }
 

@@ -264,6 +264,7 @@ public partial class CTIEnums : IDisposable {
 
   public static string PAYRECEnumToString(PAYRECEnum enumValue) {
     string ret = BeldeRelAPI20PINVOKE.CTIEnums_PAYRECEnumToString((int)enumValue);
+    if (BeldeRelAPI20PINVOKE.SWIGPendingException.Pending) throw BeldeRelAPI20PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
@@ -275,6 +276,7 @@ public partial class CTIEnums : IDisposable {
 
   public static string INVTYPEEnumToString(INVTYPEEnum enumValue) {
     string ret = BeldeRelAPI20PINVOKE.CTIEnums_INVTYPEEnumToString((int)enumValue);
+    if (BeldeRelAPI20PINVOKE.SWIGPendingException.Pending) throw BeldeRelAPI20PINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 

@@ -3,7 +3,7 @@ using DRANELOR;
 
 class Program {
   static void Main() {
-    // Job 1: a data table from its text form.
+    // A data table from its text form.
     var table = new CTRangeData();
     table.RangeFromStr("{\"EUR\",1.25;\"USD\",\"1.10\"}");
     table.SetValue(0, 0, "GBP");
@@ -14,7 +14,7 @@ class Program {
     for (int i = 0; i < column.Count; i++) Console.Write(" " + column[i]);
     Console.WriteLine();
 
-    // Job 2: native vectors.
+    // Native vectors.
     var vector = new DoubleVector(new double[] { 101.5, 99.25, 100.75 });
     vector.Insert(1, 100.0);
     Console.Write("DoubleVector:");
@@ -24,24 +24,24 @@ class Program {
     names.Add("GBP");
     Console.WriteLine("StringVector: " + names[0] + ", " + names[1] + ", " + names[2] + " (" + names.Count + ")");
 
-    // Job 3: dates.
+    // Dates.
     var date = new Date("2010-02-05");
     Console.WriteLine("Date 2010-02-05: serial " + date.serialNumber() + ", " + date.weekday()
         + ", month end " + Date.endOfMonth(date).dayOfMonth());
     Date later = Date.advance(date, new Period(3, TimeUnit.Months));
     Console.WriteLine("Plus 3 months: " + later.year() + "-" + (int)later.month() + "-" + later.dayOfMonth());
 
-    // Job 4: enumeration names.
+    // Enumeration names.
     Console.WriteLine("Currency name: " + CTIEnums.CCYEnumToString(CTIEnums.CCYEnum.CCY_GBP)
         + ", frequency from text: " + CTIEnums.FreqEnumFromString("semiannual"));
 
-    // Job 5: range and matrix tools.
+    // Range and matrix tools.
     CTRangeData left = CTRangeSA.RangeFromStr("{1,2;3,4}");
     CTRangeData right = CTRangeSA.RangeFromStr("{0,1;1,0}");
     CTRangeData product = CTMatrixMathSA.MatrixMultiplication(left, right);
     Console.WriteLine("Product: " + CTRangeSA.Range2Str(product) + ", transposed: " + CTRangeSA.Range2Str(CTRangeSA.RangeTranspose(product)));
 
-    // Job 6: calendars, schedules and day counts.
+    // Calendars, schedules and day counts.
     int friday = date.serialNumber();
     string calendar = CTCalendarsSA.CALTARGET("TARGET+", 1, new CTRangeData(friday + 3), null);
     int next = CTCalendarsSA.AdvanceDateByTenor(calendar, CTIEnums.BDCEnum.BDC_following, friday, "1D");
@@ -51,7 +51,7 @@ class Program {
     Console.WriteLine("Schedule: " + CTCalendarsSA.DisplaySchedule(schedule).ToMatrixString()
         + ", year fraction act/360 over it: " + CTCalendarsSA.YearFraction(CTIEnums.DayCountEnum.DayCount_actual360, friday, friday + 365, 0, 0));
 
-    // Jobs 7 to 19 run through the plain stand-in: the answers echo the inputs, not analytics.
+    // The analytics run through the plain stand-in: the answers echo the inputs, not analytics.
     var coupons = new CTRangeData(0.045);
     string bond = CTBondsSA.FixedCouponBond("ASSIGN", 1, CTIEnums.CCYEnum.CCY_EUR, 2, 40214, 40579, 43870, 44235,
         "0D", coupons, CTIEnums.FreqEnum.Freq_annual, true, CTIEnums.DayCountEnum.DayCount_actact_bond,

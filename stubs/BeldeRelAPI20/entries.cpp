@@ -1,4 +1,4 @@
-// Stand-in for the BeldeRelAPI20 engine (not the engine): the plain entry points of jobs 7 to 19,
+// Stand-in for the BeldeRelAPI20 engine (not the engine): the plain entry points of the analytics,
 // one line each, generated from the PINVOKE module. BUILD: a builder (key, Reload, what it stores);
 // QUERY: return type, the first argument if it may name a stored key, whether that key must exist,
 // and the query's own arguments. T text, N number or enum, B bool, R range.

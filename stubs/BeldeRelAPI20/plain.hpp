@@ -1,5 +1,5 @@
 // Stand-in for the BeldeRelAPI20 engine (not the engine): the plain store-and-echo engine behind
-// the analytics (jobs 7 to 19). Its answers are not analytics: a builder stores what it was given
+// the analytics. Its answers are not analytics: a builder stores what it was given
 // under its key, and a query answers from what it received.
 #pragma once
 #include <initializer_list>

@@ -15,7 +15,7 @@ public class EnumTests {
   }
 
   [Fact]
-  public void UnknownNameIsThrownByThePendingCheck() {
+  public void UnknownNameOrCodeIsThrownByThePendingCheck() {
     Assert.Throws<ApplicationException>(() => CTIEnums.FreqEnumFromString("fortnightly"));
     Assert.Throws<ApplicationException>(() => CTIEnums.PAYRECEnumToString((CTIEnums.PAYRECEnum)3));
     Assert.Throws<ApplicationException>(() => CTIEnums.INVTYPEEnumToString((CTIEnums.INVTYPEEnum)3));
